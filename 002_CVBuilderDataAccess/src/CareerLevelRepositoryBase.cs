@@ -1,0 +1,246 @@
+using CVBuilder.Entities;
+using Dawliasoft.Sculpture.DAAB.Entities;
+using Dawliasoft.Sculpture.DAAB.Repository;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+
+namespace CVBuilder.DataAccess
+{
+	/// <summary>
+	/// Base class for CareerLevelRepository.
+	/// </summary>
+	public abstract class CareerLevelRepositoryBase : Repository<CVBuilder.Entities.CareerLevel>, ICareerLevelRepository
+	{
+		
+		/// <summary>
+		/// Constructor with no input parameter.
+		/// </summary>
+		public CareerLevelRepositoryBase()
+		    :base(TransactionManager.Database, TransactionManager.Connection, "CVBuilder.DataAccess")
+		{
+			
+		}
+		
+		/// <summary>
+		/// Constructor with two input parameters.
+		/// </summary>
+		/// <param name="dataBase">Represents the Database type of command</param>
+		/// <param name="connection">Represents DbConnection type of command</param>
+		public CareerLevelRepositoryBase(Database dataBase, DbConnection connection)
+		    :base(dataBase, connection, "CVBuilder.DataAccess")
+		{
+			
+		}
+		
+		#region Get methods
+        
+		/// <summary>
+		/// Returns all existing <see cref="CVBuilder.Entities.CareerLevel"/> entities.
+		/// </summary>
+		/// <param name="attachedProperties">The properties to be attached to the new <see cref="CVBuilder.Entities.CareerLevel"/> entities</param>
+		/// <returns>List of <see cref="CVBuilder.Entities.CareerLevel"/> entities</returns>
+		/// <remarks>
+		/// returns a list that doesn't contain child elements
+		/// by default, to retrieve child elements, the properties to be retrieved should be specified in attachedProperties parameter
+		/// </remarks>
+		public virtual List<CVBuilder.Entities.CareerLevel> GetAll(params string[] attachedProperties) 
+		{
+		    // The result is copied into a new List, so callers can change the returned list
+		    // without affecting the collection that GetAllIQ returned.
+		    return new List<CVBuilder.Entities.CareerLevel>(base.GetAllIQ(attachedProperties));	
+		}
+
+		/// <summary>
+		/// Gets a filled <see cref="CVBuilder.Entities.CareerLevel"/> object by <see cref="CVBuilder.Entities.CareerLevel"/> primary key(s).
+		/// </summary>
+		/// <remarks>
+		/// returns an entity object that doesn't contain child elements
+		/// by default, to retrieve child elements, the properties to be retrieved should be specified in attachedProperties parameter
+		/// </remarks>
+		/// <param name="careeLevelId">careeLevelId of the type Int32.</param>
+		/// <param name="attachedProperties">The properties to be attached to the new <see cref="CVBuilder.Entities.CareerLevel"/> entities</param>
+		/// <returns>Returns the matching entity, or null if there is no single match</returns>
+		public virtual CVBuilder.Entities.CareerLevel GetById(int careeLevelId, params string[] attachedProperties) 
+		{
+			// The column text here is "CareeLevelId", matching the parameter name. A condition
+			// written with any other spelling of this column would not match this lookup.
+			List<CVBuilder.Entities.CareerLevel> results = Find("CareeLevelId = " + SculptureHelpers.GetWhereValue(careeLevelId.ToString()), attachedProperties);
+			// Null is returned both when no row matches and when more than one row matches, so
+			// callers cannot tell those two cases apart.
+			if (results.Count == 1)
+				return results[0];
+			else
+				return null;
+		}
+		
+		
+
+		
+		/// <summary>
+		/// Returns <see cref="CVBuilder.Entities.CareerLevel"/> entities that match a given query.
+		/// </summary>
+		/// <param name="conditionString">sql condition string used for the where clause</param>
+		/// <param name="attachedProperties">The properties to be attached to the new <see cref="CVBuilder.Entities.CareerLevel"/> entities</param>
+		/// <returns>List of <see cref="CVBuilder.Entities.CareerLevel"/> entities</returns>
+		/// <remarks>
+		/// returns a list that doesn't contain child elements
+		/// by default, to retrieve child elements, the properties to be retrieved should be specified in attachedProperties parameter
+		/// </remarks>
+        public virtual List<CVBuilder.Entities.CareerLevel> Find(string conditionString, params string[] attachedProperties)
+		{
+			// A null condition becomes an empty string, so FindIQ never receives null.
+			if(conditionString == null) conditionString = string.Empty;
+		    return new List<CVBuilder.Entities.CareerLevel>(base.FindIQ(conditionString, attachedProperties));
+		}
+		
+		/// <summary>
+		/// Returns count of  <see cref="CVBuilder.Entities.CareerLevel"/> entities that match a given query.
+		/// </summary>
+		/// <param name="conditionString">sql condition string used for the where clause</param>
+		/// <returns>count</returns>
+		public virtual int FindCount(string conditionString)
+		{
+			// This applies the same null-to-empty rule as Find, so the count and the list are
+			// built from the same condition text.
+			if(conditionString == null) conditionString = string.Empty;
+			return base.FindCountIQ(conditionString);
+		}
+
+		#endregion
+
+		#region Insert methods
+		
+		
+		/// <summary>
+		/// Inserts a <see cref="CVBuilder.Entities.CareerLevel"/> object into database.
+		/// </summary>
+		/// <remarks>
+		/// The property CareerLevel.CareeLevelId has to be initialized to null value to be inserted as a new row.
+		/// </remarks>
+		/// <param name="careerLevel">the entity to insert.</param>
+		/// <param name="attachedProperties">The properties to be attached to the <see cref="CVBuilder.Entities.CareerLevel"/> entity<param>
+		public virtual void Insert(CVBuilder.Entities.CareerLevel careerLevel, params string[] attachedProperties)
+		{
+		    // The state is set to Added before saving, because SaveIQ is given no other sign that
+		    // this entity is an insert.
+		    careerLevel.EntityState = EntityState.Added;
+			base.SaveIQ(careerLevel, TransactionManager.Transaction, attachedProperties);
+		}
+
+		
+		/// <summary>
+		/// Inserts a list of <see cref="CVBuilder.Entities.CareerLevel"/> objects into database.
+		/// </summary>
+		/// <remarks>
+		/// The property CareerLevel.CareeLevelId has to be initialized to null value to be inserted as new rows.
+		/// </remarks>
+		/// <param name="careerLevelList">the list of entities to insert.</param>
+		/// <param name="attachedProperties">The properties to be attached to the <see cref="CVBuilder.Entities.CareerLevel"/> entities<param>
+		/// <remarks>The careerLevel list is inserted within a tranasction; if an error occurs while inserting one of the entities  
+		/// the data changes are rolled back</remarks>
+		public virtual void Insert(List<CVBuilder.Entities.CareerLevel> careerLevelList, params string[] attachedProperties)
+		{
+		    foreach(CareerLevel careerLevel in careerLevelList)
+			   careerLevel.EntityState = EntityState.Added;
+
+            // Every item was marked Added above, and the list is then saved in one SaveIQ call on
+            // the shared transaction.
+            base.SaveIQ(new System.Collections.ObjectModel.Collection<CVBuilder.Entities.CareerLevel>(careerLevelList), TransactionManager.Transaction, attachedProperties);
+		}
+
+		#endregion	
+		
+		#region Update methods
+		
+		/// <summary>
+		/// Updates an existing <see cref="CVBuilder.Entities.CareerLevel"/> entity.
+		/// </summary>
+		/// <param name="careerLevel">The entity to be updated.</param>
+		/// <param name="attachedProperties">The properties to be attached to the <see cref="CVBuilder.Entities.CareerLevel"/> entity.<param>
+		public virtual void Update(CVBuilder.Entities.CareerLevel careerLevel, params string[] attachedProperties)
+		{
+		    // The state is set to Changed so that SaveIQ issues an update and not an insert for
+		    // this entity.
+		    careerLevel.EntityState = EntityState.Changed;
+			 base.SaveIQ(careerLevel, TransactionManager.Transaction, attachedProperties);
+		}
+
+		
+		/// <summary>
+		/// Updates a list of existing <see cref="CVBuilder.Entities.CareerLevel"/> entitie.
+		/// </summary>
+		/// <param name="careerLevelList">The entities to be updated.</param>
+		/// <param name="attachedProperties">The properties to be attached to the <see cref="CVBuilder.Entities.CareerLevel"/> entities.<param>
+		/// <remarks>All specified entities will be updated within a transaction ; if an error occurs on update of an entity
+		///  everything will be rolled back</remarks>
+		public virtual void Update(List<CVBuilder.Entities.CareerLevel> careerLevelList, params string[] attachedProperties)
+		{
+		    foreach (CareerLevel careerLevel in careerLevelList)
+                careerLevel.EntityState = EntityState.Changed;
+               
+            // Every entity is marked Changed before the one SaveIQ call on the shared transaction.
+            base.SaveIQ(new System.Collections.ObjectModel.Collection<CVBuilder.Entities.CareerLevel>(careerLevelList), TransactionManager.Transaction, attachedProperties);
+		}
+
+		#endregion 
+		
+		
+		#region Delete methods
+
+		/// <summary>
+		/// Delete method for entity <see cref="CVBuilder.Entities.CareerLevel"/> that finds the entity to be deleted by key
+		/// 
+		/// </summary>
+		/// <param name="careerLevel">The entity to be deleted</param>
+		public virtual void Delete(CVBuilder.Entities.CareerLevel careerLevel)
+		{
+			base.DeleteIQ(careerLevel, TransactionManager.Transaction);
+		}
+		
+		/// <summary>
+		/// Delete method for list of <see cref="CVBuilder.Entities.CareerLevel"/>.
+		/// </summary>
+		/// <param name="careerLevelCollection">The collection to be deleted</param>
+		public virtual void Delete(List<CVBuilder.Entities.CareerLevel> careerLevelCollection)
+		{
+		    // The list is wrapped in a Collection, so all entities are deleted through one
+		    // DeleteIQ call on the shared transaction.
+		    base.DeleteIQ(new System.Collections.ObjectModel.Collection<CVBuilder.Entities.CareerLevel>(careerLevelCollection), TransactionManager.Transaction);
+		}
+		
+		///<summary>
+		/// Deletes an entity by sql string
+		/// </summary>
+		/// <param name="conditionString">the sql string used to construct the where clause</param>
+		 public virtual void Delete(string conditionString)
+		{					
+		    // conditionString is passed on unchanged. Unlike Find, a null value is not replaced
+		    // with an empty string here.
+		    base.DeleteIQ(conditionString, TransactionManager.Transaction);
+		}
+
+		#endregion
+		#region Commit
+
+		/// <summary>
+		/// Tries to commit a transaction
+		/// </summary>
+		public virtual void CommitChanges()
+		{
+			try{
+			 TransactionManager.Transaction.Commit();
+				
+				}
+			catch{
+			}	
+		}	
+			
+		#endregion
+		
+		
+	}
+}

@@ -1,0 +1,6 @@
+namespace CVBuilder.Service
+{
+    public partial class CVRequiredIndustryService  : CVRequiredIndustryServiceBase
+    {
+    }
+}

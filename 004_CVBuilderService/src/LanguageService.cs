@@ -1,0 +1,12 @@
+using CVBuilder.Entities;
+using CVBuilder.DataAccess;
+
+namespace CVBuilder.Service
+{	
+	/// <summary>
+	/// Language service layer.
+	/// </summary>
+	public class LanguageService : LanguageServiceBase
+	{
+	}//End of class
+}//End of namespace
