@@ -85,7 +85,7 @@ namespace CVBuilder.UI.Forms
                        + "' , MobileAreaCode = '" + SqlText(dtbPersonalData.Rows[0]["MobileAreaCode"].ToString())
                        + "' , MobileCountryCode = '" + SqlText(dtbPersonalData.Rows[0]["MobileCountryCode"].ToString())
                        + "' , MobileNumber = '" + SqlText(dtbPersonalData.Rows[0]["MobileNumber"].ToString())
-                       + "' , HasDriveLicense = '" + Cv.GetLicenseId(dtbPersonalData.Rows[0]["HasDriveLicense"].ToString())
+                       + "' , HasDriveLicense = '" + SqlText(dtbPersonalData.Rows[0]["HasDriveLicense"].ToString())
                        + "' , WebSite = '" + SqlText(dtbPersonalData.Rows[0]["WebSite"].ToString())
                        + "' , Email = '" + SqlText(dtbPersonalData.Rows[0]["Email"].ToString())
                        + "' WHERE JobSeekerId = '" + Program.JobSeeker.ToString() + "'");
@@ -149,7 +149,7 @@ namespace CVBuilder.UI.Forms
                     Program.DB.ExecText("INSERT INTO CurriculumVitae (CVId, JobseekerId, CareerObjective, CareerLevelId, YearsOfExperinceId, VisaStatusId, LastMonthSalary, RequiredJobTitle, EmploymentStatusId, LeastMonthSalary, PeriodToWorkId, jsPhotoName) VALUES ('" + Program.CvId.ToString()
                       + "', '" + Program.JobSeeker.ToString()
                       + "', '" + SqlText(dtbCvData.Rows[0]["CareerObjective"].ToString())
-                      + "', '" + Cv.GetCareeLevel(dtbCvData.Rows[0]["CareerLevel"].ToString())
+                      + "', '" + SqlText(dtbCvData.Rows[0]["CareerLevel"].ToString())
                       + "', '" + SqlText(dtbCvData.Rows[0]["YearsOfExperince"].ToString())
                       + "', '" + SqlText(dtbCvData.Rows[0]["VisaStatus"].ToString())
                       + "', '" + SqlText(dtbCvData.Rows[0]["LastMonthSalary"].ToString())

@@ -8,9 +8,751 @@ namespace CVBuilder.UI.Reports {
     public partial class CVDataSet : global::System.Data.DataSet {
 
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class JobSeekerDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public JobSeekerDataTable() {
+                this.TableName = "JobSeeker";
+                this.Columns.Add("FirstName", typeof(string));
+                this.Columns.Add("MiddleName", typeof(string));
+                this.Columns.Add("LastName", typeof(string));
+                this.Columns.Add("BirthDate", typeof(global::System.DateTime));
+                this.Columns.Add("Gender", typeof(string));
+                this.Columns.Add("Country", typeof(string));
+                this.Columns.Add("CityName", typeof(string));
+                this.Columns.Add("Nationality", typeof(string));
+                this.Columns.Add("Address", typeof(string));
+                this.Columns.Add("PhoneCountryCode", typeof(string));
+                this.Columns.Add("PhoneAreaCode", typeof(string));
+                this.Columns.Add("PhoneNumber", typeof(string));
+                this.Columns.Add("MobileAreaCode", typeof(string));
+                this.Columns.Add("MobileCountryCode", typeof(string));
+                this.Columns.Add("MobileNumber", typeof(string));
+                this.Columns.Add("HasDriveLicense", typeof(string));
+                this.Columns.Add("WebSite", typeof(string));
+                this.Columns.Add("JobSeekerPhoto", typeof(byte[]));
+                this.Columns.Add("Email", typeof(string));
+                this.Columns.Add("Photo", typeof(byte[]));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstNameColumn {
+                get {
+                    return this.Columns["FirstName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MiddleNameColumn {
+                get {
+                    return this.Columns["MiddleName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastNameColumn {
+                get {
+                    return this.Columns["LastName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BirthDateColumn {
+                get {
+                    return this.Columns["BirthDate"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenderColumn {
+                get {
+                    return this.Columns["Gender"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.Columns["Country"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityNameColumn {
+                get {
+                    return this.Columns["CityName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NationalityColumn {
+                get {
+                    return this.Columns["Nationality"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.Columns["Address"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneCountryCodeColumn {
+                get {
+                    return this.Columns["PhoneCountryCode"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneAreaCodeColumn {
+                get {
+                    return this.Columns["PhoneAreaCode"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneNumberColumn {
+                get {
+                    return this.Columns["PhoneNumber"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MobileAreaCodeColumn {
+                get {
+                    return this.Columns["MobileAreaCode"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MobileCountryCodeColumn {
+                get {
+                    return this.Columns["MobileCountryCode"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MobileNumberColumn {
+                get {
+                    return this.Columns["MobileNumber"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HasDriveLicenseColumn {
+                get {
+                    return this.Columns["HasDriveLicense"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WebSiteColumn {
+                get {
+                    return this.Columns["WebSite"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JobSeekerPhotoColumn {
+                get {
+                    return this.Columns["JobSeekerPhoto"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailColumn {
+                get {
+                    return this.Columns["Email"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhotoColumn {
+                get {
+                    return this.Columns["Photo"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new JobSeekerRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(JobSeekerRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CurriculumVitaeDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CurriculumVitaeDataTable() {
+                this.TableName = "CurriculumVitae";
+                this.Columns.Add("CVId", typeof(int));
+                this.Columns.Add("CareerObjective", typeof(string));
+                this.Columns.Add("CareerLevel", typeof(string));
+                this.Columns.Add("YearsOfExperince", typeof(string));
+                this.Columns.Add("VisaStatus", typeof(string));
+                this.Columns.Add("LastMonthSalary", typeof(string));
+                this.Columns.Add("RequiredJobTitle", typeof(string));
+                this.Columns.Add("EmploymentStatus", typeof(string));
+                this.Columns.Add("LeastMonthSalary", typeof(string));
+                this.Columns.Add("PeriodToWork", typeof(string));
+                this.Columns.Add("jsPhotoName", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CVIdColumn {
+                get {
+                    return this.Columns["CVId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CareerObjectiveColumn {
+                get {
+                    return this.Columns["CareerObjective"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CareerLevelColumn {
+                get {
+                    return this.Columns["CareerLevel"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YearsOfExperinceColumn {
+                get {
+                    return this.Columns["YearsOfExperince"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VisaStatusColumn {
+                get {
+                    return this.Columns["VisaStatus"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastMonthSalaryColumn {
+                get {
+                    return this.Columns["LastMonthSalary"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RequiredJobTitleColumn {
+                get {
+                    return this.Columns["RequiredJobTitle"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmploymentStatusColumn {
+                get {
+                    return this.Columns["EmploymentStatus"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeastMonthSalaryColumn {
+                get {
+                    return this.Columns["LeastMonthSalary"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PeriodToWorkColumn {
+                get {
+                    return this.Columns["PeriodToWork"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn jsPhotoNameColumn {
+                get {
+                    return this.Columns["jsPhotoName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CurriculumVitaeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CurriculumVitaeRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVEducationDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVEducationDataTable() {
+                this.TableName = "CVEducation";
+                this.Columns.Add("EducationId", typeof(int));
+                this.Columns.Add("InstituteName", typeof(string));
+                this.Columns.Add("Country", typeof(string));
+                this.Columns.Add("CityName", typeof(string));
+                this.Columns.Add("EducationDegree", typeof(string));
+                this.Columns.Add("Major", typeof(string));
+                this.Columns.Add("StartMonth", typeof(int));
+                this.Columns.Add("StartYear", typeof(int));
+                this.Columns.Add("EndMonth", typeof(int));
+                this.Columns.Add("EndYear", typeof(int));
+                this.Columns.Add("Notes", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EducationIdColumn {
+                get {
+                    return this.Columns["EducationId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InstituteNameColumn {
+                get {
+                    return this.Columns["InstituteName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.Columns["Country"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityNameColumn {
+                get {
+                    return this.Columns["CityName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EducationDegreeColumn {
+                get {
+                    return this.Columns["EducationDegree"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MajorColumn {
+                get {
+                    return this.Columns["Major"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartMonthColumn {
+                get {
+                    return this.Columns["StartMonth"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartYearColumn {
+                get {
+                    return this.Columns["StartYear"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndMonthColumn {
+                get {
+                    return this.Columns["EndMonth"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndYearColumn {
+                get {
+                    return this.Columns["EndYear"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotesColumn {
+                get {
+                    return this.Columns["Notes"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVEducationRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVEducationRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVExperienceDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVExperienceDataTable() {
+                this.TableName = "CVExperience";
+                this.Columns.Add("ExperienceId", typeof(int));
+                this.Columns.Add("CompanyName", typeof(string));
+                this.Columns.Add("SubIndustry", typeof(string));
+                this.Columns.Add("JobTitle", typeof(string));
+                this.Columns.Add("Country", typeof(string));
+                this.Columns.Add("CityName", typeof(string));
+                this.Columns.Add("StartMonth", typeof(int));
+                this.Columns.Add("StartYear", typeof(int));
+                this.Columns.Add("EndMonth", typeof(int));
+                this.Columns.Add("EndYear", typeof(int));
+                this.Columns.Add("Notes", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExperienceIdColumn {
+                get {
+                    return this.Columns["ExperienceId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.Columns["CompanyName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubIndustryColumn {
+                get {
+                    return this.Columns["SubIndustry"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JobTitleColumn {
+                get {
+                    return this.Columns["JobTitle"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.Columns["Country"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityNameColumn {
+                get {
+                    return this.Columns["CityName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartMonthColumn {
+                get {
+                    return this.Columns["StartMonth"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartYearColumn {
+                get {
+                    return this.Columns["StartYear"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndMonthColumn {
+                get {
+                    return this.Columns["EndMonth"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndYearColumn {
+                get {
+                    return this.Columns["EndYear"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotesColumn {
+                get {
+                    return this.Columns["Notes"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVExperienceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVExperienceRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVLanguageSkillDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVLanguageSkillDataTable() {
+                this.TableName = "CVLanguageSkill";
+                this.Columns.Add("LanguageSkillId", typeof(int));
+                this.Columns.Add("Language", typeof(string));
+                this.Columns.Add("SkillLevel", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageSkillIdColumn {
+                get {
+                    return this.Columns["LanguageSkillId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LanguageColumn {
+                get {
+                    return this.Columns["Language"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SkillLevelColumn {
+                get {
+                    return this.Columns["SkillLevel"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVLanguageSkillRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVLanguageSkillRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVReferenceDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVReferenceDataTable() {
+                this.TableName = "CVReference";
+                this.Columns.Add("ReferenceId", typeof(int));
+                this.Columns.Add("ReferenceName", typeof(string));
+                this.Columns.Add("CompanyName", typeof(string));
+                this.Columns.Add("JobTitle", typeof(string));
+                this.Columns.Add("Email", typeof(string));
+                this.Columns.Add("Phone", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceIdColumn {
+                get {
+                    return this.Columns["ReferenceId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenceNameColumn {
+                get {
+                    return this.Columns["ReferenceName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.Columns["CompanyName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JobTitleColumn {
+                get {
+                    return this.Columns["JobTitle"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailColumn {
+                get {
+                    return this.Columns["Email"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneColumn {
+                get {
+                    return this.Columns["Phone"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVReferenceRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVReferenceRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVRequiredCountryDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVRequiredCountryDataTable() {
+                this.TableName = "CVRequiredCountry";
+                this.Columns.Add("Country", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.Columns["Country"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVRequiredCountryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVRequiredCountryRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVRequiredIndustryDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVRequiredIndustryDataTable() {
+                this.TableName = "CVRequiredIndustry";
+                this.Columns.Add("SubIndustry", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubIndustryColumn {
+                get {
+                    return this.Columns["SubIndustry"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVRequiredIndustryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVRequiredIndustryRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CVSkillDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CVSkillDataTable() {
+                this.TableName = "CVSkill";
+                this.Columns.Add("SkillId", typeof(int));
+                this.Columns.Add("SkillName", typeof(string));
+                this.Columns.Add("SkillLevel", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SkillIdColumn {
+                get {
+                    return this.Columns["SkillId"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SkillNameColumn {
+                get {
+                    return this.Columns["SkillName"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SkillLevelColumn {
+                get {
+                    return this.Columns["SkillLevel"];
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CVSkillRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CVSkillRow);
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class JobSeekerRow : global::System.Data.DataRow {
+            
+            private JobSeekerDataTable tableJobSeeker;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal JobSeekerRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableJobSeeker = ((JobSeekerDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Address {
