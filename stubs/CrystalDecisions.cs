@@ -1,9 +1,11 @@
 // Stand-in for the Crystal Reports engine and viewer, which no registry serves: a report keeps the
 // tables handed to it, and the viewer shows the report's tables as plain grids, each under its name.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -134,8 +136,18 @@ namespace CrystalDecisions.Windows.Forms
                 grid.AllowUserToAddRows = false;
                 grid.RowHeadersVisible = false;
                 grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
-                grid.DataBindingComplete += (sender, e) => grid.Height = grid.ColumnHeadersHeight + grid.Rows.GetRowsHeight(DataGridViewElementStates.None) + 3;
-                grid.DataSource = table.DataSource;
+                foreach (DataColumn column in table.DataSource.Columns)
+                {
+                    DataGridViewColumn gridColumn = column.DataType == typeof(byte[]) ? (DataGridViewColumn)new DataGridViewImageColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.HeaderText = column.ColumnName;
+                    grid.Columns.Add(gridColumn);
+                }
+                foreach (DataRow row in table.DataSource.Rows)
+                {
+                    grid.Rows.Add(row.ItemArray.Select(ToCellValue).ToArray());
+                }
+                grid.AutoResizeRows(DataGridViewAutoSizeRowsMode.AllCells);
+                grid.Height = grid.ColumnHeadersHeight + grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + SystemInformation.HorizontalScrollBarHeight + 3;
                 page.Controls.Add(grid);
 
                 Label title = new Label();
@@ -147,6 +159,17 @@ namespace CrystalDecisions.Windows.Forms
                 page.Controls.Add(title);
             }
             Controls.Add(page);
+        }
+
+        private static object ToCellValue(object value)
+        {
+            byte[] bytes = value as byte[];
+            if (bytes != null)
+            {
+                return Image.FromStream(new MemoryStream(bytes));
+            }
+            // An empty image cell takes null, not DBNull.
+            return value == DBNull.Value ? null : value;
         }
     }
 }

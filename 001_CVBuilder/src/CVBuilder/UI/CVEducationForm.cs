@@ -784,7 +784,7 @@ namespace CVBuilder.UI
 			// SelectedValue matches against the CountryId ValueMember, using the id text saved by
 			// SetToFile.
 			cbxCountry.SelectedValue = eduLines[1].Substring(8);
-			txtCityName.Text = eduLines[2].Substring(4);
+			txtCityName.Text = eduLines[2].Substring(5);
 			cbxDegree.SelectedValue = eduLines[3].Substring(7);
 			txtMajor.Text = eduLines[4].Substring(6);
 			cbxFromMonth.SelectedValue = eduLines[5].Substring(10);
@@ -878,7 +878,7 @@ namespace CVBuilder.UI
             // Country and degree are resolved from their stored ids into English names. Months and
             // years are shown as stored.
             s += "Country    : " + fillDefinitions.GetCountryNameEnglish(eduLines[1].Substring(8)) + ("\n\n");
-            s += "City   : " + eduLines[2].Substring(4) + ("\n\n");
+            s += "City   : " + eduLines[2].Substring(5) + ("\n\n");
             s += "Degree    : " + fillDefinitions.GetDegreeNameEnglish(eduLines[3].Substring(7)) + ("\n\n");
             s += "Major    : " + eduLines[4].Substring(6) + ("\n\n");
             s += "Study Start : " + eduLines[5].Substring(10) + " - " + eduLines[6].Substring(9) + ("\n\n");
@@ -895,7 +895,7 @@ namespace CVBuilder.UI
             s += "\nالجهة التعليمية  : " + eduLines[0].Substring(14) + ("\n\n");
             // Country and degree are resolved from their stored ids into Arabic names.
             s += "الدولة    : " + fillDefinitions.GetCountryNameArabic(eduLines[1].Substring(8)) + ("\n\n");
-            s += "المدينة   : " + eduLines[2].Substring(4) + ("\n\n");
+            s += "المدينة   : " + eduLines[2].Substring(5) + ("\n\n");
             s += "الدرجة    : " + fillDefinitions.GetDegreeNameArabic(eduLines[3].Substring(7)) + ("\n\n");
             s += "التخصص    : " + eduLines[4].Substring(6) + ("\n\n");
             s += "بداية الدراسة   : " + eduLines[5].Substring(10) + " - " + eduLines[6].Substring(9) + ("\n\n");

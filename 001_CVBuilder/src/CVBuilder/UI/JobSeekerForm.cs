@@ -384,6 +384,7 @@ namespace CVBuilder.UI
             pbxPhoto.ImageLocation = "";
             pbxPhoto.Image = Properties.Resources.lansanoEmpty;
             txtJobSeekerPhoto.Text = "";
+            _havePhoto = false;
 
         }
 

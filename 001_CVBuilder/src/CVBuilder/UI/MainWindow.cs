@@ -100,9 +100,8 @@ namespace CVBuilder.UI
             {
                 row = new DataGridViewRow();
                 row.CreateCells(this.dgvCV);
-                // Keeps only the text after the last backslash, e.g. "...\CVBuilderData\My CV"
-                // gives "My CV".
-                row.Cells[0].Value = path.Substring(path.LastIndexOf(@"\") + 1);
+                // Keeps only the folder's own name, e.g. "...\CVBuilderData\My CV" gives "My CV".
+                row.Cells[0].Value = Path.GetFileName(path);
 
                 this.dgvCV.Rows.Add(row);
             }

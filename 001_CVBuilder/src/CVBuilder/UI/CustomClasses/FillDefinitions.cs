@@ -814,7 +814,7 @@ namespace CVBuilder.UI.CustomClasses{
             country.Rows.Add("51", "موالى");
             country.Rows.Add("52", "المكسيك");
             country.Rows.Add("53", "نيوزلاند");
-            country.Rows.Add("54", "بلغاريا");
+            country.Rows.Add("54", "باراغواي");
             country.Rows.Add("55", "رومانيا");
             country.Rows.Add("56", "روسيا");
             country.Rows.Add("57", "سان مارينو");

@@ -202,7 +202,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["EducationId"] = 1;
                     dr["InstituteName"] = eduData[0].Substring(14);
                     dr["Country"] = eduData[1].Substring(8);
-                    dr["CityName"] = eduData[2].Substring(4);
+                    dr["CityName"] = eduData[2].Substring(5);
                     dr["EducationDegree"] = eduData[3].Substring(7);
                     dr["Major"] = eduData[4].Substring(6);
                     // Month and year stay strings exactly as stored. MonthNo/MonthName convert
@@ -968,7 +968,7 @@ namespace CVBuilder.UI.CustomClasses
                     // Country is stored as a code, while CityName is stored as free text and not
                     // translated.
                     dr["Country"] = fillDefinition.GetCountryNameArabic(eduData[1].Substring(8));
-                    dr["CityName"] = eduData[2].Substring(4);
+                    dr["CityName"] = eduData[2].Substring(5);
                     dr["EducationDegree"] = fillDefinition.GetDegreeNameArabic(eduData[3].Substring(7));
                     dr["Major"] = eduData[4].Substring(6);
                     dr["StartMonth"] = eduData[5].Substring(10);
@@ -1012,7 +1012,7 @@ namespace CVBuilder.UI.CustomClasses
                     // Country and degree are translated, and the other fields are copied as
                     // stored.
                     dr["Country"] = fillDefinition.GetCountryNameEnglish(eduData[1].Substring(8));
-                    dr["CityName"] = eduData[2].Substring(4);
+                    dr["CityName"] = eduData[2].Substring(5);
                     dr["EducationDegree"] = fillDefinition.GetDegreeNameEnglish(eduData[3].Substring(7));
                     dr["Major"] = eduData[4].Substring(6);
                     dr["StartMonth"] = eduData[5].Substring(10);
