@@ -67,8 +67,10 @@ namespace CVBuilder.Tests
         /// </summary>
         internal static CVBuilder.UI.MainWindow Start()
         {
-            // As at the program's start: no CV entered yet.
+            // As at the program's start: no CV entered yet, and the placeholder photo beside the
+            // executable (here the test host).
             CVBuilder.UI.Program.CvName = string.Empty;
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.bmp"), Path.Combine(Application.StartupPath, "Default.bmp"), true);
             CVBuilder.UI.Program.mainWindow = new CVBuilder.UI.MainWindow();
             CVBuilder.UI.Program.mainWindow.Show();
             Application.DoEvents();
