@@ -37,7 +37,7 @@ CREATE TABLE aspnet_Users (
     MobileAlias text,
     UserId uuid,
     UserName text,
-    PRIMARY KEY (ApplicationId)
+    PRIMARY KEY (UserId)
 );
 
 DROP TABLE IF EXISTS CareerLevel;

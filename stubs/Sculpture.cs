@@ -214,6 +214,9 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
                             continue;
                         Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                         object value = reader.GetValue(i);
+                        // An empty text stored for a number (as the upload writes the salaries) has no value.
+                        if (value as string == string.Empty && type != typeof(string))
+                            continue;
                         property.SetValue(entity, value is IConvertible && type != typeof(Guid) ? Convert.ChangeType(value, type) : value, null);
                     }
                     entity.AcceptChanges();
