@@ -92,6 +92,39 @@ namespace CVBuilder.Tests
             return window;
         }
 
+        /// <summary>
+        /// Chooses the CV in the main window's list and enters it again, as the user does.
+        /// </summary>
+        internal static void Reenter(CVBuilder.UI.MainWindow window, string cvName)
+        {
+            Select(window, cvName);
+            Click(window, "btnEnter_Click");
+        }
+
+        /// <summary>
+        /// Clicks the tab's save handler and answers "No" to its question; gives the boxes' texts.
+        /// </summary>
+        internal static List<string> Save(object tab)
+        {
+            return Answering(DialogResult.No, () => Click(tab, "btnSave_Click"));
+        }
+
+        /// <summary>
+        /// The cards a list tab shows for its saved entries.
+        /// </summary>
+        internal static List<Button> Cards(object tab)
+        {
+            return Get<Panel>(tab, "pnlList").Controls.OfType<Button>().ToList();
+        }
+
+        /// <summary>
+        /// Clicks the one card whose text holds the given text, which loads its entry for editing.
+        /// </summary>
+        internal static void Open(object tab, string cardText)
+        {
+            Call(tab, "btn_Click", Cards(tab).Single(c => c.Text.Contains(cardText)), EventArgs.Empty);
+        }
+
         internal static void Select(CVBuilder.UI.MainWindow window, string cvName)
         {
             DataGridView grid = Get<DataGridView>(window, "dgvCV");

@@ -1063,6 +1063,9 @@ namespace CVBuilder.UI
 				
 				string result=str[6].Substring(11);
 				string extraStr=string.Empty;
+				// Under Mono, clearing a bound list that stands on another row moves it to the first
+				// row and selects that row; the second call clears it too.
+				lstRequieredIndustry.ClearSelected();
 				lstRequieredIndustry.ClearSelected();
 				// Every id written by SetToFile ends with '|', so an id is applied only when its
 				// '|' is reached. Text after the last '|' is collected but never applied.
@@ -1084,6 +1087,7 @@ namespace CVBuilder.UI
 				// extraStr is not reset here. Because the industry string ends with '|', it is
 				// already empty when the country loop starts.
 				result = str[7].Substring(10);
+				lstRequieredCountry.ClearSelected();
 				lstRequieredCountry.ClearSelected();
 				for (int i = 0; i < result.Length; i++)
 				{
