@@ -27,11 +27,9 @@ namespace CVBuilder.Tests
             JobSeekerForm personal = Ui.Get<JobSeekerForm>(window, "jobSeekerForm1");
             Ui.Get<TextBox>(personal, "txtFirstName").Text = "Ahmed";
             Ui.Get<ComboBox>(personal, "lstGender").SelectedIndex = 1;
-            Ui.Answering(DialogResult.No, () => Ui.Click(personal, "btnSave_Click"));
+            Ui.Save(personal);
             CVSkillForm skills = Ui.Get<CVSkillForm>(window, "cvSkillForm1");
-            Ui.Click(skills, "btnNew_Click");
-            Ui.Get<TextBox>(skills, "txtSkillName").Text = "C#";
-            Ui.Answering(DialogResult.No, () => Ui.Click(skills, "btnSave_Click"));
+            Ui.Add(skills, () => Ui.Get<TextBox>(skills, "txtSkillName").Text = "C#");
 
             DataRow seeker = Printed("CVreport1", "JobSeeker").Rows[0];
             Assert.Equal("Ahmed", seeker["FirstName"]);

@@ -28,13 +28,6 @@ namespace CVBuilder.Tests
             return window;
         }
 
-        private static void Add(object tab, Action fill)
-        {
-            Ui.Click(tab, "btnNew_Click");
-            fill();
-            Ui.Save(tab);
-        }
-
         private static void Delete(object tab, string cardText)
         {
             Ui.Open(tab, cardText);
@@ -129,7 +122,7 @@ namespace CVBuilder.Tests
             MainWindow window = Ui.Enter("Education CV");
             CVEducationForm tab = Ui.Get<CVEducationForm>(window, "cvEducationForm1");
             foreach (string institute in new[] { "Cairo University", "Ain Shams University" })
-                Add(tab, () =>
+                Ui.Add(tab, () =>
                 {
                     Ui.Get<TextBox>(tab, "txtInstituteName").Text = institute;
                     Ui.Get<ComboBox>(tab, "cbxCountry").SelectedValue = "3";
@@ -170,7 +163,7 @@ namespace CVBuilder.Tests
             MainWindow window = Ui.Enter("Experience CV");
             CVExperienceForm tab = Ui.Get<CVExperienceForm>(window, "cvExperienceForm1");
             foreach (string company in new[] { "Orascom", "Vodafone" })
-                Add(tab, () =>
+                Ui.Add(tab, () =>
                 {
                     Ui.Get<TextBox>(tab, "txtJobTitle").Text = "Accountant";
                     Ui.Get<TextBox>(tab, "txtCompanyName").Text = company;
@@ -212,7 +205,7 @@ namespace CVBuilder.Tests
             MainWindow window = Ui.Enter("Languages CV");
             CVLanguageSkillForm tab = Ui.Get<CVLanguageSkillForm>(window, "cvLanguageSkillForm1");
             foreach (string language in new[] { "1", "2" })
-                Add(tab, () => Ui.Get<ComboBox>(tab, "lstLanguageId").SelectedValue = language);
+                Ui.Add(tab, () => Ui.Get<ComboBox>(tab, "lstLanguageId").SelectedValue = language);
             Ui.Open(tab, "الانجليزية");
             Ui.Get<ComboBox>(tab, "lstSkillLevelId").SelectedValue = "3";
             Ui.Save(tab);
@@ -235,7 +228,7 @@ namespace CVBuilder.Tests
             MainWindow window = Ui.Enter("Skills CV");
             CVSkillForm tab = Ui.Get<CVSkillForm>(window, "cvSkillForm1");
             foreach (string skill in new[] { "Excel", "Typing" })
-                Add(tab, () => Ui.Get<TextBox>(tab, "txtSkillName").Text = skill);
+                Ui.Add(tab, () => Ui.Get<TextBox>(tab, "txtSkillName").Text = skill);
             Ui.Open(tab, "Excel");
             Ui.Get<TextBox>(tab, "txtSkillName").Text = "Excel macros";
             Ui.Get<ComboBox>(tab, "lstSkillLevelId").SelectedValue = "2";
@@ -275,7 +268,7 @@ namespace CVBuilder.Tests
             MainWindow window = Ui.Enter("References CV");
             CVReferenceForm tab = Ui.Get<CVReferenceForm>(window, "cvReferenceForm1");
             foreach (string reference in new[] { "Omar Said", "Mona Adel" })
-                Add(tab, () =>
+                Ui.Add(tab, () =>
                 {
                     Ui.Get<TextBox>(tab, "txtReferenceName").Text = reference;
                     Ui.Get<TextBox>(tab, "txtCompanyName").Text = "Orascom";

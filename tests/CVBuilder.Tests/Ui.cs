@@ -110,6 +110,16 @@ namespace CVBuilder.Tests
         }
 
         /// <summary>
+        /// Starts a new entry on a list tab, fills it and saves it.
+        /// </summary>
+        internal static void Add(object tab, Action fill)
+        {
+            Click(tab, "btnNew_Click");
+            fill();
+            Save(tab);
+        }
+
+        /// <summary>
         /// The cards a list tab shows for its saved entries.
         /// </summary>
         internal static List<Button> Cards(object tab)

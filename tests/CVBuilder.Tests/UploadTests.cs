@@ -62,14 +62,12 @@ namespace CVBuilder.Tests
             Ui.Get<TextBox>(personal, "txtCityName").Text = "طنطا";
             Ui.Get<OpenFileDialog>(personal, "ofdPhoto").FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.bmp");
             Ui.Call(personal, "ofdPhoto_FileOk", personal, new CancelEventArgs());
-            Ui.Answering(DialogResult.No, () => Ui.Click(personal, "btnSave_Click"));
+            Ui.Save(personal);
             // The job target is saved with both salary boxes left empty.
             CurriculumVitaeForm target = Ui.Get<CurriculumVitaeForm>(window, "curriculumVitaeForm1");
-            Ui.Answering(DialogResult.No, () => Ui.Click(target, "btnSave_Click"));
+            Ui.Save(target);
             CVSkillForm skills = Ui.Get<CVSkillForm>(window, "cvSkillForm1");
-            Ui.Click(skills, "btnNew_Click");
-            Ui.Get<TextBox>(skills, "txtSkillName").Text = "C#";
-            Ui.Answering(DialogResult.No, () => Ui.Click(skills, "btnSave_Click"));
+            Ui.Add(skills, () => Ui.Get<TextBox>(skills, "txtSkillName").Text = "C#");
 
             Program.DB = new DBMethods();
             Assert.True(DBMethods.ConnOpened);
