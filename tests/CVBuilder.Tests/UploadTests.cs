@@ -57,9 +57,9 @@ namespace CVBuilder.Tests
             Ui.Get<ComboBox>(personal, "lstDriveLicense").SelectedIndex = 1;
             // A city the site knows, so the rows carry its id.
             CityService cities = new CityService();
-            cities.Insert(new City { CityId = 9401, CountryId = 1, arCityName = "طنطا" });
+            cities.Insert(new City { CityId = 9401, CountryId = 1, arCityName = "المنصورة" });
             cities.CommitChanges();
-            Ui.Get<TextBox>(personal, "txtCityName").Text = "طنطا";
+            Ui.Get<TextBox>(personal, "txtCityName").Text = "المنصورة";
             Ui.Get<OpenFileDialog>(personal, "ofdPhoto").FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.bmp");
             Ui.Call(personal, "ofdPhoto_FileOk", personal, new CancelEventArgs());
             Ui.Save(personal);
