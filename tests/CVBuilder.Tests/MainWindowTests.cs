@@ -1,5 +1,8 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CVBuilder.UI;
 using Xunit;
@@ -78,6 +81,32 @@ namespace CVBuilder.Tests
             Assert.True(Program.isArabic);
             Assert.Equal("البيانات الشخصية", Ui.Get<TabPage>(window, "tabPersonalData").Text);
             window.Close();
+        }
+
+        [Fact]
+        public void TheSiteLinkHandsTheAddressToTheUrlOpener()
+        {
+            // An xdg-open first on the PATH that writes down what it is handed.
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "opener")).FullName;
+            string opener = Path.Combine(folder, "xdg-open"), handed = opener + ".out";
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$@\" > \"$0.out\"\n");
+            File.Delete(handed);
+            Process.Start("chmod", "+x " + opener).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                MainWindow window = Ui.Enter("Link CV");
+                Ui.Call(window, "lnkLansano_LinkClicked", window, null);
+                for (int wait = 0; wait < 100 && !File.Exists(handed); wait++)
+                    Thread.Sleep(50);
+                Assert.Equal("http://www.lansano.com/", File.ReadAllText(handed).Trim());
+                window.Close();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]

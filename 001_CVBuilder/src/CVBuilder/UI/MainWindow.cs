@@ -201,6 +201,9 @@ namespace CVBuilder.UI
         private void lnkLansano_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo("http://www.lansano.com/");
+            // Mono 6.8 finds xdg-open for an address but never starts it, so on Unix the opener is named.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                sInfo = new System.Diagnostics.ProcessStartInfo("xdg-open", sInfo.FileName);
 
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             process.StartInfo = sInfo;
