@@ -188,9 +188,9 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
             }
         }
 
-        private static PropertyInfo Column(string name)
+        private static PropertyInfo Column(List<PropertyInfo> columns, string name)
         {
-            return Columns.First(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+            return columns.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
         }
 
         protected Collection<T> GetAllIQ(params string[] attachedProperties)
@@ -204,12 +204,13 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
             List<PropertyInfo> columns = Columns;
             using (DbDataReader reader = Command("SELECT * FROM " + Table + " " + Where(conditionString), null).ExecuteReader())
             {
+                PropertyInfo[] properties = Enumerable.Range(0, reader.FieldCount).Select(i => Column(columns, reader.GetName(i))).ToArray();
                 while (reader.Read())
                 {
                     T entity = new T();
                     for (int i = 0; i < reader.FieldCount; i++)
                     {
-                        PropertyInfo property = columns.FirstOrDefault(p => string.Equals(p.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase));
+                        PropertyInfo property = properties[i];
                         if (property == null || reader.IsDBNull(i))
                             continue;
                         Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
@@ -268,8 +269,9 @@ namespace Dawliasoft.Sculpture.DAAB.Repository
         private string KeyCondition(DbCommand command, T entity)
         {
             string[] keys = Keys;
+            List<PropertyInfo> columns = Columns;
             for (int i = 0; i < keys.Length; i++)
-                AddParameter(command, "k" + i, Column(keys[i]).GetValue(entity, null));
+                AddParameter(command, "k" + i, Column(columns, keys[i]).GetValue(entity, null));
             return " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + " = @k" + i));
         }
 
