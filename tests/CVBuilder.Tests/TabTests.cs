@@ -39,6 +39,8 @@ namespace CVBuilder.Tests
         {
             MainWindow window = Ui.Enter("Personal CV");
             JobSeekerForm tab = Ui.Get<JobSeekerForm>(window, "jobSeekerForm1");
+            // The father's name box stands in the birth date's column, not in a fifth one past the page.
+            Assert.Equal(Ui.Get<DateTimePicker>(tab, "dtpBirthDate").Left, Ui.Get<TextBox>(tab, "txtMiddleName").Left);
             Ui.Get<TextBox>(tab, "txtFirstName").Text = "Ahmed";
             Ui.Get<TextBox>(tab, "txtCityName").Text = "Cairo";
             Ui.Get<TextBox>(tab, "txtMobileNumber").Text = "1001234567";

@@ -700,7 +700,7 @@ namespace CVBuilder.UI
             this.LayoutRoot.Controls.Add(this.lblLastName, 0, 1);
             this.LayoutRoot.Controls.Add(this.txtLastName, 1, 1);
             this.LayoutRoot.Controls.Add(this.lblMiddleName, 2, 0);
-            this.LayoutRoot.Controls.Add(this.txtMiddleName, 4, 0);
+            this.LayoutRoot.Controls.Add(this.txtMiddleName, 3, 0);
             this.LayoutRoot.Controls.Add(this.lblWebSite, 2, 5);
             this.LayoutRoot.Controls.Add(this.txtWebSite, 3, 5);
             this.LayoutRoot.Controls.Add(this.lblNationalityId, 2, 4);
