@@ -91,5 +91,25 @@ namespace CVBuilder.Tests
             Assert.Equal(1, DataLayerTests.Scalar("SELECT HasDriveLicense FROM JobSeeker WHERE JobSeekerId = '" + user + "'"));
             window.Close();
         }
+
+        [Fact]
+        public void UploadsACvWithOnlyPersonalDataAndACityTheSiteDoesNotKnow()
+        {
+            MainWindow window = Ui.Enter("Personal only CV");
+            JobSeekerForm personal = Ui.Get<JobSeekerForm>(window, "jobSeekerForm1");
+            Ui.Get<TextBox>(personal, "txtFirstName").Text = "Hala";
+            Ui.Get<TextBox>(personal, "txtCityName").Text = "Unlisted Town";
+            Ui.Save(personal);
+
+            Program.DB = new DBMethods();
+            Guid user = Member("Hala", "secret", 0, null);
+            Assert.True(LoginForm.SignIn("hala", "secret"));
+            PostForm post = new PostForm();
+            var texts = Ui.Answering(DialogResult.OK, () => Ui.Click(post, "tmrUpload_Tick"));
+            Assert.Equal("تم رفع السيرة الذاتية بنجاح", texts[texts.Count - 1]);
+            Assert.Equal("Unlisted Town", DataLayerTests.Scalar("SELECT CityName FROM JobSeeker WHERE JobSeekerId = '" + user + "'"));
+            post.Dispose();
+            window.Close();
+        }
     }
 }

@@ -162,11 +162,11 @@ namespace CVBuilder.UI.Forms
             }
 
             // Below, only strCityType is used; it picks which column receives CityId in the
-            // education and experience rows. When CityId is 0 this reads Education Rows[0], so at
-            // least one education row is then required.
+            // education and experience rows. When CityId is 0 the city is the personal data's,
+            // as in the JobSeeker writes above.
             if (CityId == 0)
             {
-                strCityValue = "CityName = '" + SqlText(dtbEducation.Rows[0]["CityName"].ToString()) + "' , ";
+                strCityValue = "CityName = '" + SqlText(dtbPersonalData.Rows[0]["CityName"].ToString()) + "' , ";
                 strCityType = "CityName";
             }
             else
