@@ -111,6 +111,7 @@ namespace CVBuilder.UI
             // The file is written before the list is rebuilt, so the new or changed entry appears
             // in the list and in _exprFiles.
             SetToFile(_currentFile);
+            _newEntityFlag = false;
             if (Program.isArabic)
             {
                 FillPanelListArabic();
