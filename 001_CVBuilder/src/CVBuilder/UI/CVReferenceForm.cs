@@ -66,6 +66,7 @@ namespace CVBuilder.UI
                     l++;
                     _currentFile = Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\Reference\ref" + l.ToString().PadLeft(3, '0') + ".qqq";
                 }
+                this._newEntityFlag = false;
 
 
             }
