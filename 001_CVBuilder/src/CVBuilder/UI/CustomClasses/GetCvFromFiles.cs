@@ -149,7 +149,7 @@ namespace CVBuilder.UI.CustomClasses
                 DataRow dr = dt.NewRow();
                 // Constant 1. The table never holds more than this one row.
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16);
+                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
                 dr["CareerLevel"] = cvData[1].Substring(12);
                 // Years of experience is line 3 and visa status line 2. Assignment order here does
                 // not follow file order.
@@ -880,7 +880,7 @@ namespace CVBuilder.UI.CustomClasses
                 string[] cvData = File.ReadAllLines(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\JobTarget.qqq");
                 DataRow dr = dt.NewRow();
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16);
+                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
                 // The stored value is passed through FillDefinitions as a code, so the file holds
                 // codes, not Arabic names, for these fields.
                 dr["CareerLevel"] = fillDefinition.GetCareerLevelNameArabic(cvData[1].Substring(12));
@@ -920,7 +920,7 @@ namespace CVBuilder.UI.CustomClasses
                 string[] cvData = File.ReadAllLines(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\JobTarget.qqq");
                 DataRow dr = dt.NewRow();
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16);
+                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
                 // Translated from the stored code.
                 dr["CareerLevel"] = fillDefinition.GetCareerLevelNameEnglish(cvData[1].Substring(12));
                 dr["YearsOfExperince"] = fillDefinition.GetYearsExperienceNameEnglish(cvData[3].Substring(11));
