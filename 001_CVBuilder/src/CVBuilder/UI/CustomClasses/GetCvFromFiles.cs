@@ -95,7 +95,7 @@ namespace CVBuilder.UI.CustomClasses
                     // still added, so report code must tolerate a null photo.
                     try
                     {
-                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open);
+                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open, FileAccess.Read);
                         BinaryReader br = new BinaryReader(fs);
                         // Reads the whole file in one call. The (Int32) cast limits the length to
                         // int range.
@@ -112,7 +112,7 @@ namespace CVBuilder.UI.CustomClasses
                 {
                     // Unlike the CV photo branch, this read is not wrapped. A missing or locked
                     // Default.bmp throws out of the method and no table is returned.
-                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open);
+                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
                     dr["Photo"] = br.ReadBytes((Int32)br.BaseStream.Length);
                     br = null;
@@ -746,7 +746,7 @@ namespace CVBuilder.UI.CustomClasses
                     // A failed read leaves Photo DBNull without an error.
                     try
                     {
-                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open);
+                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open, FileAccess.Read);
                         BinaryReader br = new BinaryReader(fs);
                         dr["Photo"] = br.ReadBytes((Int32)br.BaseStream.Length);
                         br = null;
@@ -760,7 +760,7 @@ namespace CVBuilder.UI.CustomClasses
                 else
                 {
                     // Not guarded, so a missing Default.bmp throws from here.
-                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open);
+                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
                     dr["Photo"] = br.ReadBytes((Int32)br.BaseStream.Length);
                     br = null;
@@ -830,7 +830,7 @@ namespace CVBuilder.UI.CustomClasses
                 {
                     try
                     {
-                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open);
+                        FileStream fs = new FileStream(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\" + Program.CvName + ".bmp", FileMode.Open, FileAccess.Read);
                         BinaryReader br = new BinaryReader(fs);
                         dr["Photo"] = br.ReadBytes((Int32)br.BaseStream.Length);
                         br = null;
@@ -843,7 +843,7 @@ namespace CVBuilder.UI.CustomClasses
                 }
                 else
                 {
-                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open);
+                    FileStream fs = new FileStream(Application.StartupPath + @"\Default.bmp", FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
                     dr["Photo"] = br.ReadBytes((Int32)br.BaseStream.Length);
                     br = null;
