@@ -14,7 +14,8 @@ namespace CVBuilder.UI
 
         private void mnuCloseWindow_Click(object sender, EventArgs e)
         {
-            ActiveMdiChild.Close();
+            if (ActiveMdiChild != null)
+                ActiveMdiChild.Close();
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
@@ -56,6 +57,13 @@ namespace CVBuilder.UI
         {
             if (txtCVName.Text != "")
             {
+                if (txtCVName.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+                {
+                    MessageBox.Show("الاسم يحتوي على رموز غير مسموح بها - من فضلك ادخل اسم جديد");
+                    this.txtCVName.Focus();
+                    return;
+                }
+
                 // The typed name becomes a folder name as typed, so a name that already exists is
                 // rejected rather than merged.
                 if (!Directory.Exists(Application.StartupPath + @"\CVBuilderData\" + txtCVName.Text))
