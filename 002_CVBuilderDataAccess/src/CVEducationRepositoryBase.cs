@@ -234,6 +234,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
