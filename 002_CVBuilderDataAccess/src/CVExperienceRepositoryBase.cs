@@ -198,8 +198,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		#region CommitChanges
 		/// <summary>
-		/// Any exception from Commit is caught and ignored, so a caller gets no sign that the
-		/// commit failed.
+		/// Any exception from Commit is passed on to the caller, so a failed commit is reported.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -208,7 +207,9 @@ namespace CVBuilder.DataAccess
 				TransactionManager.Transaction.Commit();
 			}
 			catch
-			{}
+			{
+				throw;
+			}
 		}
 		#endregion
 
