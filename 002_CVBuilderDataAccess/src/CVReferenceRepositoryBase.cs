@@ -219,12 +219,13 @@ namespace CVBuilder.DataAccess
             // using it.
             try
             {
-                // Exceptions from Commit are caught and dropped, so a failed commit is not
+                // Exceptions from Commit are passed on to the caller, so a failed commit is
                 // reported.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
     }
