@@ -195,6 +195,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
