@@ -160,8 +160,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// Commits the shared transaction. Any exception from Commit is caught and discarded, so
-		/// the caller gets no signal whether the commit succeeded.
+		/// Commits the shared transaction. Any exception from Commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -171,6 +170,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		
