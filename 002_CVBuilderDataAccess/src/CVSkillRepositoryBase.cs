@@ -207,6 +207,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		#endregion
