@@ -171,7 +171,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		#region CommitChanges
 		/// <summary>
-		/// Any exception from Commit is caught and ignored, so a caller cannot tell that the commit
+		/// Any exception from Commit is passed on to the caller, so a caller can tell that the commit
 		/// failed.
 		/// </summary>
 		public virtual void CommitChanges()
@@ -181,7 +181,9 @@ namespace CVBuilder.DataAccess
 				TransactionManager.Transaction.Commit();
 			}
 			catch
-			{}
+			{
+				throw;
+			}
 		}
 		#endregion
 
