@@ -202,12 +202,13 @@ namespace CVBuilder.DataAccess
             // Commits the shared transaction for every repository that uses it.
             try
             {
-                // Exceptions from Commit are swallowed, so the caller cannot tell whether the
+                // Exceptions from Commit are passed on, so the caller can tell whether the
                 // commit worked.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
     }
