@@ -282,12 +282,12 @@ namespace CVBuilder.DataAccess
             // Commits the shared transaction, which also holds writes from the other repositories.
             try
             {
-                // Exceptions from Commit are caught and dropped, so the caller gets no sign of a
-                // failed commit.
+                // Exceptions from Commit are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
     }
