@@ -136,7 +136,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// The empty catch hides any commit failure from the caller.
+		/// Any commit failure is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -146,6 +146,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		
