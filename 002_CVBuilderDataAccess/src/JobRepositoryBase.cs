@@ -350,6 +350,7 @@ namespace CVBuilder.DataAccess
 				
 				}
 			catch{
+				throw;
 			}	
 		}	
 			
