@@ -194,8 +194,8 @@ namespace CVBuilder.DataAccess
 		#endregion
 		#region CommitChanges
 		/// <summary>
-		/// Any exception from Commit is caught and ignored, so a caller gets no sign that the
-		/// commit failed.
+		/// Any exception from Commit is passed on to the caller, so a failed commit is not
+		/// taken for a saved one.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -204,7 +204,9 @@ namespace CVBuilder.DataAccess
 				TransactionManager.Transaction.Commit();
 			}
 			catch
-			{}
+			{
+				throw;
+			}
 		}
 		#endregion
 
