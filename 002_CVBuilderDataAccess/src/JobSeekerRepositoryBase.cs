@@ -164,7 +164,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// Any failure from Commit is caught and ignored.
+		/// Any failure from Commit is passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -174,6 +174,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		
