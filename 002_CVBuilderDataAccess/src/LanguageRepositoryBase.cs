@@ -137,7 +137,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// Exceptions thrown by Commit are swallowed, so a failed commit is silent.
+		/// Exceptions thrown by Commit are passed on to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -147,6 +147,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		
