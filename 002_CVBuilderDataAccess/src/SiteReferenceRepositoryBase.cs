@@ -203,11 +203,12 @@ namespace CVBuilder.DataAccess
             // Commits the shared transaction, including writes made through other repositories.
             try
             {
-                // Exceptions from Commit are caught and dropped, so a failed commit is silent.
+                // Exceptions from Commit are passed on to the caller.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
     }
