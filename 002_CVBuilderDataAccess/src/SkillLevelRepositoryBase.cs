@@ -133,7 +133,7 @@ namespace CVBuilder.DataAccess
 		#endregion
 		
 		/// <summary>
-		/// Exceptions thrown by Commit are swallowed.
+		/// Exceptions thrown by Commit are passed to the caller.
 		/// </summary>
 		public virtual void CommitChanges()
 		{
@@ -143,6 +143,7 @@ namespace CVBuilder.DataAccess
 			}
 			catch
 			{
+				throw;
 			}
 		}
 		
