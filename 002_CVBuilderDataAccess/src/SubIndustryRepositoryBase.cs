@@ -253,6 +253,7 @@ namespace CVBuilder.DataAccess
 				
 				}
 			catch{
+				throw;
 			}	
 		}	
 			
