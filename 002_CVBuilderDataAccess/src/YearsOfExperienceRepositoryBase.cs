@@ -213,12 +213,13 @@ namespace CVBuilder.DataAccess
             // that uses TransactionManager, not just this one.
             try
             {
-                // Any exception from Commit is caught and dropped, so the caller gets no sign that
-                // the commit did not happen.
+                // Any exception from Commit is passed on, so the caller knows the commit did not
+                // happen.
                 TransactionManager.Transaction.Commit();
             }
             catch
             {
+                throw;
             }
         }
     }
