@@ -236,6 +236,7 @@ namespace CVBuilder.DataAccess
 				
 				}
 			catch{
+				throw;
 			}	
 		}	
 			
