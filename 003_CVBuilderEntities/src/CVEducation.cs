@@ -392,6 +392,7 @@ namespace CVBuilder.Entities
 					if (value != null)
 					{
 						CityId = value.CityId;
+						_entityData.City = value;
 					}
 
 				}
@@ -412,6 +413,7 @@ namespace CVBuilder.Entities
 					if (value != null)
 					{
 						CountryId = value.CountryId;
+						_entityData.Country = value;
 					}
 
 				}
@@ -432,6 +434,7 @@ namespace CVBuilder.Entities
 					if (value != null)
 					{
 						CVId = value.CVId;
+						_entityData.CurriculumVitae = value;
 					}
 
 				}
@@ -452,6 +455,7 @@ namespace CVBuilder.Entities
 					if (value != null)
 					{
 						EducationDegreeId = value.EducationDegreeId;
+						_entityData.EducationDegree = value;
 					}
 
 				}
