@@ -234,7 +234,10 @@ namespace CVBuilder.Entities
                     // its own change events and marks the entity Changed. Setting null leaves the
                     // old Id in place.
                     if (value != null)
+                    {
                         this.CVId = value.CVId;
+                        _entityData.CurriculumVitae = value;
+                    }
                 }
             }
         }
@@ -252,7 +255,10 @@ namespace CVBuilder.Entities
                     base.SendPropertyChanged("Language");
 
                     if (value != null)
+                    {
                         this.LanguageId = value.LanguageId;
+                        _entityData.Language = value;
+                    }
                 }
             }
         }
@@ -270,7 +276,10 @@ namespace CVBuilder.Entities
                     base.SendPropertyChanged("SkillLevel");
 
                     if (value != null)
+                    {
                         this.SkillLevelId = value.SkillLevelId;
+                        _entityData.SkillLevel = value;
+                    }
                 }
             }
         }
