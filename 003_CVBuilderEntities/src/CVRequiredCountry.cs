@@ -78,7 +78,7 @@ namespace CVBuilder.Entities
 					_entityData.CountryId = (System.Int32)value;
 					// Clearing a loaded Country whose Id no longer matches the new CountryId keeps
 					// the two from disagreeing.
-					if (null != _entityData.Country)
+					if (null != _entityData.Country && _entityData.Country.CountryId != value)
 					{
 						//Update Country table related items
 						_entityData.Country = null; //set 'null' to ensure it will be loaded next time.
@@ -114,7 +114,7 @@ namespace CVBuilder.Entities
 
 					_entityData.CVId = (System.Int32)value;
 					// Clears a CurriculumVitae whose Id no longer matches the new CVId.
-					if (null != _entityData.CurriculumVitae)
+					if (null != _entityData.CurriculumVitae && _entityData.CurriculumVitae.CVId != value)
 					{
 						//Update CurriculumVitae table related items
 						_entityData.CurriculumVitae = null; //set 'null' to ensure it will be loaded next time.
