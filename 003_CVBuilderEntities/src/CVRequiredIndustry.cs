@@ -172,10 +172,13 @@ namespace CVBuilder.Entities
                     SendPropertyChanged("CurriculumVitae");
                     
                     // Copies the parent's key into CVId. That setter clears the cached parent when
-                    // the key differs, so the reference assigned above then becomes null. Setting
+                    // the key differs, so the reference is stored again afterwards. Setting
                     // null keeps CVId as it is.
                     if (value != null)
+                    {
                         this.CVId = value.CVId;
+                        _entityData.CurriculumVitae = value;
+                    }
                 }
             }
         }
@@ -191,10 +194,13 @@ namespace CVBuilder.Entities
                     _entityData.SubIndustry = value;
                     SendPropertyChanged("SubIndustry");
                     
-                    // Same key sync as CurriculumVitae; a key change clears the cached SubIndustry
-                    // again.
+                    // Same key sync as CurriculumVitae; the reference is stored again after a key
+                    // change.
                     if (value != null)
+                    {
                         this.SubIndustryId = value.SubIndustryId;
+                        _entityData.SubIndustry = value;
+                    }
                 }
             }
         }
