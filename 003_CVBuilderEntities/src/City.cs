@@ -140,7 +140,7 @@ namespace CVBuilder.Entities
 					_entityData.CountryId = value;
 					// Drops the loaded Country when the key changes, so it cannot point at a
 					// different country than CountryId.
-					if (_entityData.Country != null)
+					if (_entityData.Country != null && _entityData.Country.CountryId != value)
 					{
 						_entityData.Country = null;
 					}
