@@ -680,6 +680,7 @@ namespace CVBuilder.Entities
                     // equality check, events and state change.
                     if ((value != null)) {
                        JobseekerId = value.JobSeekerId;
+                       _entityData.JobSeeker = value;
                     }
                 }
             }
@@ -699,6 +700,7 @@ namespace CVBuilder.Entities
 					this.SendPropertyChanged("CareerLevel");
                     if ((value != null)) {
                        CareerLevelId = value.CareeLevelId;
+                       _entityData.CareerLevel = value;
                     }
                 }
             }
@@ -763,6 +765,7 @@ namespace CVBuilder.Entities
 					this.SendPropertyChanged("PeriodToWork");
                     if ((value != null)) {
                        PeriodToWorkId = value.PeriodToWorkId;
+                       _entityData.PeriodToWork = value;
                     }
                 }
             }
@@ -781,6 +784,7 @@ namespace CVBuilder.Entities
 					this.SendPropertyChanged("VisaStatus");
                     if ((value != null)) {
                        VisaStatusId = value.VisaStatusId;
+                       _entityData.VisaStatus = value;
                     }
                 }
             }
@@ -799,6 +803,7 @@ namespace CVBuilder.Entities
 					this.SendPropertyChanged("YearsOfExperience");
                     if ((value != null)) {
                        YearsOfExperinceId = value.YearsOfExperinceId;
+                       _entityData.YearsOfExperience = value;
                     }
                 }
             }
@@ -817,6 +822,7 @@ namespace CVBuilder.Entities
 					this.SendPropertyChanged("EmploymentStatus");
                     if ((value != null)) {
                        EmploymentStatusId = value.EmploymentStatusId;
+                       _entityData.EmploymentStatus = value;
                     }
                 }
             }
