@@ -519,7 +519,7 @@ namespace CVBuilder.Entities {
                     this.SendPropertyChanged("CareerLevel");
                     // A null value leaves CareerLevelId as it was. The id setter only runs for a
                     // non-null object and is a no-op when the id is unchanged.
-                    if (value != null) { this.CareerLevelId = value.CareeLevelId; }
+                    if (value != null) { this.CareerLevelId = value.CareeLevelId; this._entityData.CareerLevel = value; }
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace CVBuilder.Entities {
                     this.SendPropertyChanged("City");
                     // Copies the city key into JobCityId. Assigning null keeps the current
                     // JobCityId.
-                    if (value != null) { this.JobCityId = value.CityId; }
+                    if (value != null) { this.JobCityId = value.CityId; this._entityData.City = value; }
                 }
             }
         }
@@ -552,7 +552,7 @@ namespace CVBuilder.Entities {
                     this._entityData.Country = value;
                     this.SendPropertyChanged("Country");
                     // Copies the country key into JobCountryId. Assigning null keeps JobCountryId.
-                    if (value != null) { this.JobCountryId = value.CountryId; }
+                    if (value != null) { this.JobCountryId = value.CountryId; this._entityData.Country = value; }
                 }
             }
         }
@@ -568,7 +568,7 @@ namespace CVBuilder.Entities {
                     this._entityData.EducationDegree = value;
                     this.SendPropertyChanged("EducationDegree");
                     // Copies the degree key into EducationDegreeId. Assigning null keeps the id.
-                    if (value != null) { this.EducationDegreeId = value.EducationDegreeId; }
+                    if (value != null) { this.EducationDegreeId = value.EducationDegreeId; this._entityData.EducationDegree = value; }
                 }
             }
         }
@@ -612,7 +612,7 @@ namespace CVBuilder.Entities {
                     this._entityData.YearsOfExperience = value;
                     this.SendPropertyChanged("YearsOfExperience");
                     // Copies the key into YearsOfExperienceId. Assigning null keeps the id.
-                    if (value != null) { this.YearsOfExperienceId = value.YearsOfExperinceId; }
+                    if (value != null) { this.YearsOfExperienceId = value.YearsOfExperinceId; this._entityData.YearsOfExperience = value; }
                 }
             }
         }
@@ -628,7 +628,7 @@ namespace CVBuilder.Entities {
                     this._entityData.EmploymentStatus = value;
                     this.SendPropertyChanged("EmploymentStatus");
                     // Copies the key into EmploymentStatusId. Assigning null keeps the id.
-                    if (value != null) { this.EmploymentStatusId = value.EmploymentStatusId; }
+                    if (value != null) { this.EmploymentStatusId = value.EmploymentStatusId; this._entityData.EmploymentStatus = value; }
                 }
             }
         }
