@@ -88,7 +88,7 @@ namespace CVBuilder.Entities
 					// Drops a cached Job whose key no longer matches, so Job never points at a
 					// different row than JobId. The field is cleared directly, so no "Job" change
 					// event fires.
-					if (_entityData.Job != null)
+					if (_entityData.Job != null && _entityData.Job.JobId != value)
 						_entityData.Job = null;
                     SendPropertyChanged("JobId");
                     
@@ -109,7 +109,7 @@ namespace CVBuilder.Entities
                 {
                     SendPropertyChanging();
                     _entityData.SubIndustryId = value;
-					if (_entityData.SubIndustry != null)
+					if (_entityData.SubIndustry != null && _entityData.SubIndustry.SubIndustryId != value)
 						_entityData.SubIndustry = null;
                     SendPropertyChanged("SubIndustryId");
                     
@@ -172,9 +172,9 @@ namespace CVBuilder.Entities
                     _entityData.Job = value;
                     SendPropertyChanged("Job");
                     
-                    // Setting a non-null Job copies its key into JobId. That setter sees a cached
-                    // Job that is not null and clears it, so after this assignment _entityData.Job
-                    // is null again. Setting null keeps JobId as it is.
+                    // Setting a non-null Job copies its key into JobId. That setter keeps a cached
+                    // Job whose key matches, so the Job assigned here stays. Setting null keeps
+                    // JobId as it is.
                     if (value != null)
                         this.JobId = value.JobId;
                 }
@@ -192,8 +192,8 @@ namespace CVBuilder.Entities
                     _entityData.SubIndustry = value;
                     SendPropertyChanged("SubIndustry");
                     
-                    // Same key sync as Job. Because SubIndustryId's setter clears the cached
-                    // parent, the reference assigned just above does not stay when the key
+                    // Same key sync as Job. SubIndustryId's setter keeps a cached parent whose
+                    // key matches, so the reference assigned just above stays when the key
                     // changes.
                     if (value != null)
                         this.SubIndustryId = value.SubIndustryId;
