@@ -149,9 +149,10 @@ namespace CVBuilder.Entities
                     if (value != null)
                     {
                         // Assigning through the CountryId property, not the field, is what marks
-                        // the entity Modified; the setter's null-clearing of Country is skipped
-                        // here because the id already matches, so the object just set is kept.
+                        // the entity Modified; that setter clears Country when the id changes,
+                        // so the object just set is stored again afterwards.
                         CountryId = value.CountryId;
+                        _entityData.Country = value;
                     }
                 }
             }
@@ -173,6 +174,7 @@ namespace CVBuilder.Entities
                     if (value != null)
                     {
                         JobId = value.JobId;
+                        _entityData.Job = value;
                     }
                 }
             }
