@@ -581,11 +581,11 @@ namespace CVBuilder.Entities
 				{
 					this.SendPropertyChanging();
 					_entityData.CityId = value;
-					// A cached City object may no longer match the new id, so it is dropped and
+					// A cached City object that no longer matches the new id is dropped and
 					// has to be set or loaded again. Setting City itself also calls this setter,
 					// but only after storing the new City, and because the ids then match this
 					// branch does not run.
-					if(_entityData.City != null)
+					if(_entityData.City != null && _entityData.City.CityId != value)
 					{
 						_entityData.City = null;
 					}
@@ -632,9 +632,9 @@ namespace CVBuilder.Entities
 				{
 					this.SendPropertyChanging();
 					_entityData.CountryId = value;
-					// Same rule as for CityId. A changed CountryId drops the cached Country
-					// object.
-					if(_entityData.Country != null)
+					// Same rule as for CityId. A changed CountryId drops a cached Country
+					// object whose id differs.
+					if(_entityData.Country != null && _entityData.Country.CountryId != value)
 					{
 						_entityData.Country = null;
 					}
@@ -1061,9 +1061,9 @@ namespace CVBuilder.Entities
 				{
 					this.SendPropertyChanging();
 					_entityData.SiteReferenceId = value;
-					// Same rule as for CityId. A changed SiteReferenceId drops the cached
-					// SiteReference object.
-					if(_entityData.SiteReference != null)
+					// Same rule as for CityId. A changed SiteReferenceId drops a cached
+					// SiteReference object whose id differs.
+					if(_entityData.SiteReference != null && _entityData.SiteReference.SiteReferenceId != value)
 					{
 						_entityData.SiteReference = null;
 					}
