@@ -5,6 +5,7 @@ namespace CVBuilder.Entities
 	using System.Text;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
+	using System.Runtime.Serialization;
 	using Dawliasoft.Sculpture.DAAB.Entities;
 	
 	/// <summary>
@@ -150,11 +151,18 @@ namespace CVBuilder.Entities
 		private PeriodToWorkEntityData _entityData;
 		
 		/// <summary>
-		/// The original snapshot is not serialized, so a deserialized instance starts with this
-		/// field null.
+		/// The original snapshot is not serialized, so a deserialized instance takes its current
+		/// values as the snapshot.
 		/// </summary>
 		[NonSerialized()]
 		private PeriodToWorkEntityData _originalData;
+
+		[OnDeserialized()]
+		private void RestoreOriginalData(StreamingContext context)
+		{
+			if (_originalData == null && _entityData != null)
+				_originalData = _entityData.Copy();
+		}
 		
 		/// <summary>
 		/// The getter never returns null, because the list is created on first read.
