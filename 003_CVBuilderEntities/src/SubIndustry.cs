@@ -189,7 +189,7 @@ namespace CVBuilder.Entities
 					_entityData.IndustryId = value;
 					// A loaded Industry that no longer matches the new id is dropped, so
 					// IndustryId and Industry cannot disagree.
-					if(_entityData.Industry != null)
+					if(_entityData.Industry != null && _entityData.Industry.IndustryId != value)
 					{
 						_entityData.Industry = null;
 					}
