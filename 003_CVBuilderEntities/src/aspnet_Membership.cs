@@ -125,10 +125,10 @@ namespace CVBuilder.Entities
 					
 					_entityData.UserId = value;
           
-					// The related user object is cleared once the key changes, so it cannot
-					// describe a different user than UserId names. It is cleared before the
-					// changed event fires, so handlers already see the cleared reference.
-					if (_entityData.aspnet_Users != null)
+					// The related user object is cleared when its key differs from the new key,
+					// so it cannot describe a different user than UserId names. It is cleared
+					// before the changed event fires, so handlers already see the cleared reference.
+					if (_entityData.aspnet_Users != null && _entityData.aspnet_Users.UserId != value)
 					  _entityData.aspnet_Users = null;  
 					  
 					SendPropertyChanged("UserId");
