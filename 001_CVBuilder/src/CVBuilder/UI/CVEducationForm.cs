@@ -108,6 +108,7 @@ namespace CVBuilder.UI
 				}
 			}
 			SetToFile(_currentFile);
+			_newEntityFlag = false;
 
 			// The list is rebuilt after writing so that _eduFiles includes the file just saved.
 			// The next new entry's number depends on it.

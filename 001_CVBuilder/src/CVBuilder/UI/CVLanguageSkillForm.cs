@@ -282,6 +282,7 @@ namespace CVBuilder.UI
             // When editing, _currentFile is the path taken from the pressed button's Tag, so the
             // old file is overwritten in place.
             SetToFile(_currentFile);
+            _newEntityFlag = false;
 
             if (Program.isArabic)
             {

@@ -70,6 +70,7 @@ namespace CVBuilder.UI
             // In edit mode _currentFile still holds the clicked button's path, so this overwrites
             // that skill's file in place.
             SetToFile(_currentFile);
+            _newEntityFlag = false;
             // Rebuilding the list also refreshes _skillFiles, so the next new save numbers past
             // the file just written.
             if (Program.isArabic)
