@@ -211,7 +211,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12);
+                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
@@ -254,7 +254,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12);
+                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
@@ -975,7 +975,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12);
+                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
@@ -1019,7 +1019,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12);
+                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
@@ -1062,7 +1062,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12);
+                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
@@ -1104,7 +1104,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12);
+                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
                     dt.Rows.Add(dr);
                 }
             }
