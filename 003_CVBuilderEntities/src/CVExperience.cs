@@ -82,7 +82,7 @@ namespace CVBuilder.Entities {
                 if(_entityData.CityId != value) {
 			       	SendPropertyChanging();
                     _entityData.CityId = value;
-						if(_entityData.City != null)	{
+						if(_entityData.City != null && _entityData.City.CityId != value)	{
 							_entityData.City = null;
 						}
                		SendPropertyChanged("CityId");
@@ -134,7 +134,7 @@ namespace CVBuilder.Entities {
             	if(_entityData.CountryId != value) {
 			       	SendPropertyChanging();
                     _entityData.CountryId = value;
-						if(_entityData.Country != null)	{
+						if(_entityData.Country != null && _entityData.Country.CountryId != value)	{
 							_entityData.Country = null;
 						}
                		SendPropertyChanged("CountryId");
@@ -169,7 +169,7 @@ namespace CVBuilder.Entities {
             	if(_entityData.CVId != value) {
 			       	SendPropertyChanging();
                     _entityData.CVId = value;
-						if(_entityData.CurriculumVitae != null)	{
+						if(_entityData.CurriculumVitae != null && _entityData.CurriculumVitae.CVId != value)	{
 							_entityData.CurriculumVitae = null;
 						}
                		SendPropertyChanged("CVId");
@@ -317,7 +317,7 @@ namespace CVBuilder.Entities {
             	if(_entityData.SubIndustryId != value) {
 			       	SendPropertyChanging();
                     _entityData.SubIndustryId = value;
-						if(_entityData.SubIndustry != null)	{
+						if(_entityData.SubIndustry != null && _entityData.SubIndustry.SubIndustryId != value)	{
 							_entityData.SubIndustry = null;
 						}
                		SendPropertyChanged("SubIndustryId");

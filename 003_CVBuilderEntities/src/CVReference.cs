@@ -132,7 +132,7 @@ namespace CVBuilder.Entities {
 					// actually changes.
 					_entityData.CVId = value;
 					//reset object
-					if (_entityData.CurriculumVitae != null) {
+					if (_entityData.CurriculumVitae != null && _entityData.CurriculumVitae.CVId != value) {
 						_entityData.CurriculumVitae = null;
 					}
 					SendPropertyChanged("CVId");
@@ -229,9 +229,9 @@ namespace CVBuilder.Entities {
 					SendPropertyChanging(); 
 					_entityData.CurriculumVitae = value;
 					SendPropertyChanged("CurriculumVitae");
-					// Assigning a non-null CV copies its CVId, and the CVId setter clears the
-					// cached object only when the id differs; when it does differ, the object just
-					// assigned is nulled again. Assigning null leaves CVId unchanged.
+					// Assigning a non-null CV copies its CVId, and the CVId setter clears only a
+					// cached object whose id differs, so the object just assigned stays. Assigning
+					// null leaves CVId unchanged.
 					if (value!= null) {
 						this.CVId = value.CVId;
 					}

@@ -116,7 +116,7 @@ namespace CVBuilder.Entities
                     // A new key makes the loaded CurriculumVitae stale, so it is cleared;
                     // SendPropertyChanged fires only after that, so listeners see a consistent
                     // pair.
-                    if (_entityData.CurriculumVitae != null)
+                    if (_entityData.CurriculumVitae != null && _entityData.CurriculumVitae.CVId != value)
                         _entityData.CurriculumVitae = null;
                     SendPropertyChanged("CVId");
                     if (_entityState == EntityState.Original)
@@ -152,7 +152,7 @@ namespace CVBuilder.Entities
                     _entityData.SkillLevelId = value;
                     // Clears a SkillLevel that no longer matches the new key; a null key also
                     // clears it.
-                    if (_entityData.SkillLevel != null)
+                    if (_entityData.SkillLevel != null && _entityData.SkillLevel.SkillLevelId != value)
                         _entityData.SkillLevel = null;
                     SendPropertyChanged("SkillLevelId");
                     if (_entityState == EntityState.Original)
@@ -194,9 +194,8 @@ namespace CVBuilder.Entities
                     SendPropertyChanging();
                     _entityData.CurriculumVitae = value;
                     SendPropertyChanged("CurriculumVitae");
-                    // The reference is stored before CVId is copied; since the CVId setter clears
-                    // the reference when the key differs, assigning a CV with a different key
-                    // leaves CurriculumVitae null afterwards.
+                    // The reference is stored before CVId is copied; the CVId setter clears only
+                    // a reference whose key differs, so the CV assigned here stays.
                     if (value != null)
                         this.CVId = value.CVId;
                 }
@@ -213,8 +212,8 @@ namespace CVBuilder.Entities
                     SendPropertyChanging();
                     _entityData.SkillLevel = value;
                     SendPropertyChanged("SkillLevel");
-                    // Same order as CurriculumVitae: when the keys differ, the SkillLevelId setter
-                    // clears the reference just stored; null leaves the key unchanged.
+                    // Same order as CurriculumVitae: the SkillLevelId setter keeps the reference
+                    // just stored; null leaves the key unchanged.
                     if (value != null)
                         this.SkillLevelId = value.SkillLevelId;
                 }

@@ -103,7 +103,7 @@ namespace CVBuilder.Entities
 					_entityData.JobSeekerId = value;
 					// Changing the id drops the cached JobSeeker object so it cannot point to a
 					// different seeker than the id. No JobSeeker change event is raised for this.
-					if (_entityData.JobSeeker != null)
+					if (_entityData.JobSeeker != null && _entityData.JobSeeker.JobSeekerId != value)
 						_entityData.JobSeeker = null;
 					SendPropertyChanged("JobSeekerId");
 					if (_entityState == EntityState.Unchanged)
@@ -181,9 +181,9 @@ namespace CVBuilder.Entities
 					SendPropertyChanging();
 					_entityData.JobSeeker = value;
 					SendPropertyChanged("JobSeeker");
-					// The id setter clears _entityData.JobSeeker whenever the id differs, which
-					// would undo the assignment just made above. Take care with this ordering when
-					// making changes here.
+					// The id setter clears only a cached JobSeeker whose id differs, so the
+					// assignment just made above stays. Take care with this ordering when making
+					// changes here.
 					if (value != null)
 						this.JobSeekerId = value.JobSeekerId;
 				}
