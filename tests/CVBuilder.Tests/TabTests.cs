@@ -85,7 +85,7 @@ namespace CVBuilder.Tests
         {
             MainWindow window = Ui.Enter("Job Target CV");
             CurriculumVitaeForm tab = Ui.Get<CurriculumVitaeForm>(window, "curriculumVitaeForm1");
-            Ui.Get<TextBox>(tab, "txtCareerObjective").Text = "Lead a team";
+            Ui.Get<TextBox>(tab, "txtCareerObjective").Text = "Lead a team" + Environment.NewLine + "of five";
             Ui.Get<TextBox>(tab, "txtRequiredJobTitle").Text = "Accountant";
             Ui.Get<TextBox>(tab, "txtLeastMonthSalary").Text = "5000";
             Ui.Get<ComboBox>(tab, "lstCareerLevelId").SelectedValue = "4";
@@ -105,7 +105,7 @@ namespace CVBuilder.Tests
             Ui.Reenter(window, "Job Target CV");
             tab = Ui.Get<CurriculumVitaeForm>(window, "curriculumVitaeForm1");
             Func<string, string[]> chosen = list => Ui.Get<ListBox>(tab, list).SelectedItems.Cast<DataRowView>().Select(r => (string)r[0]).ToArray();
-            Assert.Equal("Lead a team", Ui.Get<TextBox>(tab, "txtCareerObjective").Text);
+            Assert.Equal("Lead a team" + Environment.NewLine + "of five", Ui.Get<TextBox>(tab, "txtCareerObjective").Text);
             Assert.Equal("Accountant", Ui.Get<TextBox>(tab, "txtRequiredJobTitle").Text);
             Assert.Equal("5000", Ui.Get<TextBox>(tab, "txtLeastMonthSalary").Text);
             Assert.Equal("4", Ui.Get<ComboBox>(tab, "lstCareerLevelId").SelectedValue);
@@ -175,8 +175,10 @@ namespace CVBuilder.Tests
                     Ui.Get<ComboBox>(tab, "cbxToMonth").SelectedValue = "6";
                     Ui.Get<ComboBox>(tab, "cbxToYear").Text = "2012";
                 });
+            // Saving the entry just added once more changes it rather than adding a copy.
+            Ui.Save(tab);
             Ui.Open(tab, "Vodafone");
-            Ui.Get<TextBox>(tab, "txtDescription").Text = "Payroll";
+            Ui.Get<TextBox>(tab, "txtDescription").Text = "Payroll" + Environment.NewLine + "Audit";
             Ui.Save(tab);
             Delete(tab, "Orascom");
 
@@ -198,6 +200,7 @@ namespace CVBuilder.Tests
             Assert.Equal("Accountant", Ui.Get<TextBox>(tab, "txtJobTitle").Text);
             Assert.Equal("June", Ui.Get<ComboBox>(tab, "cbxToMonth").Text);
             Assert.Equal("2012", Ui.Get<ComboBox>(tab, "cbxToYear").Text);
+            Assert.Equal("Payroll" + Environment.NewLine + "Audit", Ui.Get<TextBox>(tab, "txtDescription").Text);
             window.Close();
         }
 
