@@ -75,7 +75,7 @@ namespace CVBuilder.Entities
 				{
 					SendPropertyChanging();
 
-					_entityData.CountryId = (System.Int32)value;
+					_entityData.CountryId = value;
 					// Clearing a loaded Country whose Id no longer matches the new CountryId keeps
 					// the two from disagreeing.
 					if (null != _entityData.Country && _entityData.Country.CountryId != value)
@@ -112,7 +112,7 @@ namespace CVBuilder.Entities
 				{
 					SendPropertyChanging();
 
-					_entityData.CVId = (System.Int32)value;
+					_entityData.CVId = value;
 					// Clears a CurriculumVitae whose Id no longer matches the new CVId.
 					if (null != _entityData.CurriculumVitae && _entityData.CurriculumVitae.CVId != value)
 					{

@@ -91,7 +91,7 @@ namespace CVBuilder.Entities
 					// Each linked CV gets the new Id as a nullable value so the list keeps
 					// pointing to this status; the loop runs after the change and before the
 					// Changed event.
-					_entityData.VisaStatusId = (System.Int32)value;
+					_entityData.VisaStatusId = value;
 					//Update CurriculumVitae table related items
 					foreach (CurriculumVitae objTemp in _entityData.CurriculumVitaeList)
 					{
