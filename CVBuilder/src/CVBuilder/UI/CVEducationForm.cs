@@ -792,7 +792,7 @@ namespace CVBuilder.UI
 			cbxFromYear.Text = eduLines[6].Substring(9);
 			cbxToMonth.SelectedValue = eduLines[7].Substring(8);
 			cbxToYear.Text = eduLines[8].Substring(7);
-			txtDescription.Text = eduLines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+			txtDescription.Text = CustomClasses.GetCvFromFiles.FromOneLine(eduLines[9].Substring(12));
 		}
 
         #region Translation
@@ -884,7 +884,7 @@ namespace CVBuilder.UI
             s += "Major    : " + eduLines[4].Substring(6) + ("\n\n");
             s += "Study Start : " + eduLines[5].Substring(10) + " - " + eduLines[6].Substring(9) + ("\n\n");
             s += "Study End : " + eduLines[7].Substring(8) + " - " + eduLines[8].Substring(7) + ("\n\n");
-            s += "Description : " + eduLines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+            s += "Description : " + CustomClasses.GetCvFromFiles.FromOneLine(eduLines[9].Substring(12));
             btn.Text = s;
             btn.Tag = eduFile;
         }
@@ -901,7 +901,7 @@ namespace CVBuilder.UI
             s += "التخصص    : " + eduLines[4].Substring(6) + ("\n\n");
             s += "بداية الدراسة   : " + eduLines[5].Substring(10) + " - " + eduLines[6].Substring(9) + ("\n\n");
             s += "تاريخ التخرج    : " + eduLines[7].Substring(8) + " - " + eduLines[8].Substring(7) + ("\n\n");
-            s += "الوصف     : " + eduLines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+            s += "الوصف     : " + CustomClasses.GetCvFromFiles.FromOneLine(eduLines[9].Substring(12));
             btn.Text = s;
             btn.Tag = eduFile;
         }
@@ -925,7 +925,7 @@ namespace CVBuilder.UI
 			s += "FromYear " + cbxFromYear.Text + "\n";
 			s += "ToMonth " + cbxToMonth.SelectedValue + "\n";
 			s += "ToYear " + cbxToYear.Text + "\n";
-			s += "Description " + txtDescription.Text.Replace("\r\n", "\u2028").Replace("\n", "\u2028").Replace("\r", "\u2028") + "\n";
+			s += "Description " + CustomClasses.GetCvFromFiles.ToOneLine(txtDescription.Text) + "\n";
 
 			File.WriteAllText(eduFile, s);
 		}

@@ -818,7 +818,7 @@ namespace CVBuilder.UI
             txtCompanyName.Text = lines[1].Substring(8);
             txtJobTitle.Text = lines[0].Substring(9);
             txtCityName.Text = lines[3].Substring(5);            
-            txtDescription.Text = lines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+            txtDescription.Text = GetCvFromFiles.FromOneLine(lines[9].Substring(12));
             // Country, industry and months are stored as the combo's value member (CountryId,
             // SubIndustryId, MonthNo), not as display text. This lets a file saved in one language
             // reload in the other.
@@ -896,7 +896,7 @@ namespace CVBuilder.UI
             line += "تاريخ البدء : " + lines[5].Substring(10) + " - " + lines[6].Substring(9) + "\n\n";
 
             line += "تاريخ الاتمام    : " + lines[7].Substring(8) + " - " + lines[8].Substring(7) + "\n\n";
-            line += "الوصف     : " + lines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+            line += "الوصف     : " + GetCvFromFiles.FromOneLine(lines[9].Substring(12));
 
             btn.Text = line;
             btn.Tag = exprFile;
@@ -916,7 +916,7 @@ namespace CVBuilder.UI
             line += "Start Date : " + lines[5].Substring(10) + " - " + lines[6].Substring(9) + "\n\n";
 
             line += "End Date : " + lines[7].Substring(8) + " - " + lines[8].Substring(7) + "\n\n";
-            line += "Description : " + lines[9].Substring(12).Replace("\u2028", Environment.NewLine);
+            line += "Description : " + GetCvFromFiles.FromOneLine(lines[9].Substring(12));
 
             btn.Text = line;
             btn.Tag = exprFile;
@@ -936,7 +936,7 @@ namespace CVBuilder.UI
             line += "FromYear " + cbxFromYear.Text + "\n";
             line += "ToMonth " + cbxToMonth.SelectedValue + "\n";
             line += "ToYear " + cbxToYear.Text + "\n";
-            line += "Description " + txtDescription.Text.Replace("\r\n", "\u2028").Replace("\n", "\u2028").Replace("\r", "\u2028") + "\n";
+            line += "Description " + GetCvFromFiles.ToOneLine(txtDescription.Text) + "\n";
 
             // The whole file is rewritten. When editing, this replaces the entry in place.
             File.WriteAllText(exprFile, line);

@@ -996,7 +996,7 @@ namespace CVBuilder.UI
 
 			// Keys and their order are what GetFromFile relies on. Each entry must stay on one
 			// line and keep its position.
-			myString += "CareerObjective " + txtCareerObjective.Text.Replace("\r\n", "\u2028").Replace("\n", "\u2028").Replace("\r", "\u2028") + "\n";
+			myString += "CareerObjective " + CustomClasses.GetCvFromFiles.ToOneLine(txtCareerObjective.Text) + "\n";
 			// SelectedValue is null when nothing is selected, and ToString would then throw. The
 			// constructor selects index 0 in every list so that a value exists.
 			myString += "CareerLevel " + lstCareerLevelId.SelectedValue.ToString() + "\n";
@@ -1054,7 +1054,7 @@ namespace CVBuilder.UI
 				// space. For example, "CareerLevel " is 12 characters, so Substring(12) of
 				// "CareerLevel 3" gives "3". Renaming a key in SetToFile means changing the offset
 				// here, and the line order must match the write order.
-				txtCareerObjective.Text = str[0].Substring(16).Replace("\u2028", Environment.NewLine);
+				txtCareerObjective.Text = CustomClasses.GetCvFromFiles.FromOneLine(str[0].Substring(16));
 				lstCareerLevelId.SelectedValue=str[1].Substring(12);
 				lstVisaStatusId.SelectedValue=str[2].Substring(11);
 				lstYearsOfExperinceId.SelectedValue=str[3].Substring(11);

@@ -20,6 +20,20 @@ namespace CVBuilder.UI.CustomClasses
         /// </summary>
         FillDefinitions fillDefinition = new FillDefinitions();
 
+        /// <summary>
+        /// The entry files keep one value a line, so the line breaks of a multi-line text box are
+        /// stored as U+2028 and turned back into line breaks by FromOneLine.
+        /// </summary>
+        internal static string ToOneLine(string text)
+        {
+            return text.Replace("\r\n", "\u2028").Replace("\n", "\u2028").Replace("\r", "\u2028");
+        }
+
+        internal static string FromOneLine(string line)
+        {
+            return line.Replace("\u2028", Environment.NewLine);
+        }
+
         #region get data from files    
         #region English
         /// <summary>
@@ -149,7 +163,7 @@ namespace CVBuilder.UI.CustomClasses
                 DataRow dr = dt.NewRow();
                 // Constant 1. The table never holds more than this one row.
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
+                dr["CareerObjective"] = FromOneLine(cvData[0].Substring(16));
                 dr["CareerLevel"] = cvData[1].Substring(12);
                 // Years of experience is line 3 and visa status line 2. Assignment order here does
                 // not follow file order.
@@ -211,7 +225,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(eduData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
@@ -254,7 +268,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(expData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
@@ -880,7 +894,7 @@ namespace CVBuilder.UI.CustomClasses
                 string[] cvData = File.ReadAllLines(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\JobTarget.qqq");
                 DataRow dr = dt.NewRow();
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
+                dr["CareerObjective"] = FromOneLine(cvData[0].Substring(16));
                 // The stored value is passed through FillDefinitions as a code, so the file holds
                 // codes, not Arabic names, for these fields.
                 dr["CareerLevel"] = fillDefinition.GetCareerLevelNameArabic(cvData[1].Substring(12));
@@ -920,7 +934,7 @@ namespace CVBuilder.UI.CustomClasses
                 string[] cvData = File.ReadAllLines(Application.StartupPath + @"\CVBuilderData\" + Program.CvName + @"\JobTarget.qqq");
                 DataRow dr = dt.NewRow();
                 dr["CVId"] = 1;
-                dr["CareerObjective"] = cvData[0].Substring(16).Replace("\u2028", Environment.NewLine);
+                dr["CareerObjective"] = FromOneLine(cvData[0].Substring(16));
                 // Translated from the stored code.
                 dr["CareerLevel"] = fillDefinition.GetCareerLevelNameEnglish(cvData[1].Substring(12));
                 dr["YearsOfExperince"] = fillDefinition.GetYearsExperienceNameEnglish(cvData[3].Substring(11));
@@ -975,7 +989,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(eduData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
@@ -1019,7 +1033,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = eduData[6].Substring(9);
                     dr["EndMonth"] = eduData[7].Substring(8);
                     dr["EndYear"] = eduData[8].Substring(7);
-                    dr["Notes"] = eduData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(eduData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
@@ -1062,7 +1076,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(expData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
@@ -1104,7 +1118,7 @@ namespace CVBuilder.UI.CustomClasses
                     dr["StartYear"] = expData[6].Substring(9);
                     dr["EndMonth"] = expData[7].Substring(8);
                     dr["EndYear"] = expData[8].Substring(7);
-                    dr["Notes"] = expData[9].Substring(12).Replace("\u2028", Environment.NewLine);
+                    dr["Notes"] = FromOneLine(expData[9].Substring(12));
                     dt.Rows.Add(dr);
                 }
             }
