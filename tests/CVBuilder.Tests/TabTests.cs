@@ -55,6 +55,9 @@ namespace CVBuilder.Tests
             dialog.FileName = photo;
             Ui.Call(tab, "ofdPhoto_FileOk", dialog, new CancelEventArgs());
             Assert.Equal(new[] { "تمت عملية الحفظ بنجاح - هل تريد الانتقال الى الهدف الوظيفى؟" }, Ui.Save(tab));
+            // Entering it again in the same window and saving keeps the photo.
+            Ui.Reenter(window, "Personal CV");
+            Ui.Save(tab);
 
             // Saving again without choosing a photo keeps the saved one.
             window = Restart(window, "Personal CV");
@@ -77,6 +80,10 @@ namespace CVBuilder.Tests
                 System.Threading.Thread.Sleep(20);
             }
             Assert.Equal(new Size(31, 17), picture.Image.Size);
+            // Removing the photo and saving deletes the saved one.
+            Ui.Click(tab, "btnDeletePic_Click");
+            Ui.Save(tab);
+            Assert.False(File.Exists(Path.Combine(Ui.Data, "Personal CV", "Personal CV.bmp")));
             window.Close();
         }
 
@@ -133,6 +140,8 @@ namespace CVBuilder.Tests
                     Ui.Get<ComboBox>(tab, "cbxFromMonth").SelectedValue = "9";
                     Ui.Get<ComboBox>(tab, "cbxFromYear").Text = "2005";
                 });
+            // Saving the new entry again updates it rather than writing a copy.
+            Ui.Save(tab);
             Ui.Open(tab, "Cairo University");
             Ui.Get<TextBox>(tab, "txtMajor").Text = "Physics";
             Ui.Save(tab);

@@ -130,6 +130,9 @@ namespace CVBuilder.UI
         void btnDeletePic_Click(object sender, EventArgs e)
         {
             pbxPhoto.Image = Properties.Resources.lansanoEmpty;
+            // With the flag set and no path, SetToFile deletes the stored photo and copies none.
+            txtJobSeekerPhoto.Text = "";
+            _havePhoto = true;
         }
 
         public void  ToEnglish()
@@ -336,8 +339,8 @@ namespace CVBuilder.UI
 
 
 
-            // _havePhoto is only set after a file is picked in ofdPhoto, so saving without
-            // browsing leaves the stored photo as it is.
+            // _havePhoto is only set after a file is picked in ofdPhoto or the photo is removed,
+            // so saving without either leaves the stored photo as it is.
             if (_havePhoto)
             {
                 if (System.IO.File.Exists(Application.StartupPath + "\\CVBuilderData\\" + Program.CvName + "\\" + Program.CvName + ".bmp"))
